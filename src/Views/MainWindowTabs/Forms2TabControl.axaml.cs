@@ -1,5 +1,3 @@
-using Models.Collections;
-using Models.Services;
 using Avalonia;
 using Avalonia.Controls;
 using Avalonia.Controls.Templates;
@@ -9,9 +7,6 @@ using Avalonia.Layout;
 using Avalonia.Markup.Xaml;
 using Avalonia.Media;
 using Avalonia.VisualTree;
-using Client_App.Services;
-using Client_App.ViewModels;
-using Client_App.Views.Dialogs;
 using MsBox.Avalonia.Enums;
 using ComboBox = Avalonia.Controls.ComboBox;
 using Control = Avalonia.Controls.Control;
@@ -23,7 +18,7 @@ namespace Client_App.Views.MainWindowTabs;
 /// Code-behind only loads the XAML; the eight header-only grid columns are declared there, so
 /// column changes belong in the .axaml file.
 /// </summary>
-public class Forms2TabControl : UserControl
+public partial class Forms2TabControl : UserControl
 {
     public Forms2TabControl()
     {

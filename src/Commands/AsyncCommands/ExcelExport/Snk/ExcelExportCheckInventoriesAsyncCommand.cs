@@ -1,16 +1,8 @@
-using Client_App.ViewModels.Directories.Spravochniki;
-using Client_App.Views.Management;
-using Client_App.Views.Management.Reports;
 using DynamicData.Binding;
 using System.Linq.Expressions;
 using System.Reactive;
 using System.Reactive.Linq;
 using static Client_App.Commands.AsyncCommands.ExcelExport.ExcelExportSnkBaseAsyncCommand;
-using static Client_App.Resources.Static;
-using Client_App.Resources;
-using static Client_App.Resources.ColorHelper;
-using Client_App.Services;
-using static Client_App.Resources.DocumentDeliveryItemHelper;
 
 namespace Client_App.Commands.AsyncCommands.ExcelExport.Snk
 {
